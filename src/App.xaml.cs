@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace UntitledProject8
+{
+    public partial class App : Application
+    {
+    }
+}
