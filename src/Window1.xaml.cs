@@ -49,7 +49,7 @@ namespace UntitledProject8
             #region colorn=0
             int number = colorIndex;
             if (number > 9)
-                number = number - 9;
+                number = number - 10;
             rect[0].Fill = new SolidColorBrush(colorArray[number]);
             colorMaster.Fill = new SolidColorBrush(colorArray[number]);
             #endregion colorn=0
@@ -57,7 +57,7 @@ namespace UntitledProject8
             #region colorn=1
             number = number + 1;
             if (number > 9)
-                number = number - 9;
+                number = number - 10;
             rect[1].Fill = new SolidColorBrush(colorArray[number]);
             #endregion colorn=1
 
@@ -65,21 +65,21 @@ namespace UntitledProject8
             #region colorn=2
             number = number + 1;
             if (number > 9)
-                number = number - 9;
+                number = number - 10;
             rect[2].Fill = new SolidColorBrush(colorArray[number]);
             #endregion colorn=2
 
             #region colorn=3
             number = number + 1;
             if (number > 9)
-                number = number - 9;
+                number = number - 10;
             rect[3].Fill = new SolidColorBrush(colorArray[number]);
             #endregion colorn=3
 
             #region colorn=4
             number = number + 1;
             if (number > 9)
-                number = number - 9;
+                number = number - 10;
             rect[4].Fill = new SolidColorBrush(colorArray[number]);
             #endregion colorn=4
         }
@@ -88,7 +88,7 @@ namespace UntitledProject8
         {
             colorIndex = colorIndex + 1;
             if(colorIndex>9)
-                colorIndex = colorIndex -9;
+                colorIndex = colorIndex -10;
             ColorMapping();
 
         }
